@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Runs a test on its own UI thread and answers the modal dialogs the program opens: each
+    /// expected dialog is handed, in order, to the next answer given to Expect; a message box
+    /// nobody expected is closed and its caption kept in Seen. The programs find their files
+    /// beside the running exe, so each test runs in a child process started from this
+    /// assembly in the output folder, which holds them; the whole test goes inside Run.
+    /// </summary>
+    public static class Ui
+    {
+        private static Queue<Action<Form>> m_Answers = new Queue<Action<Form>>();
+        public static List<string> Seen = new List<string>();
+        private static bool m_InChild;
+
+        public static int Main(string[] args)
+        {
+            m_InChild = true;
+            string[] test = args[0].Split(':');
+            try
+            {
+                Type type = Type.GetType(test[0]);
+                type.GetMethod(test[1]).Invoke(Activator.CreateInstance(type), null);
+                return 0;
+            }
+            catch (TargetInvocationException ex)
+            {
+                Console.WriteLine(ex.InnerException);
+                return 1;
+            }
+        }
+
+        private static void RunInChild()
+        {
+            MethodBase test = null;
+            foreach (StackFrame frame in new StackTrace().GetFrames())
+            {
+                if (frame.GetMethod().IsDefined(typeof(FactAttribute), false))
+                {
+                    test = frame.GetMethod();
+                }
+            }
+            string exe = new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath;
+            ProcessStartInfo psi = new ProcessStartInfo("mono", string.Format("\"{0}\" {1}:{2}", exe, test.DeclaringType.FullName, test.Name));
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            psi.WorkingDirectory = Path.GetDirectoryName(exe);
+            using (Process child = Process.Start(psi))
+            {
+                string output = child.StandardOutput.ReadToEndAsync().Result;
+                if (!child.WaitForExit(120000))
+                {
+                    child.Kill();
+                }
+                Assert.True(child.ExitCode == 0, output);
+            }
+        }
+
+        public static void Expect(Action<Form> answer)
+        {
+            m_Answers.Enqueue(answer);
+        }
+
+        public static void Run(Action body)
+        {
+            if (!m_InChild)
+            {
+                RunInChild();
+                return;
+            }
+            Exception error = null;
+            m_Answers.Clear();
+            Seen.Clear();
+            Thread t = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 50;
+                timer.Tick += (s, e) => AnswerOpenDialog();
+                timer.Start();
+                try
+                {
+                    body();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                timer.Dispose();
+                foreach (Form f in new List<Form>(EnumerateForms()))
+                {
+                    f.Dispose();
+                }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (error != null)
+            {
+                throw new Exception(error.Message, error);
+            }
+            Assert.Empty(m_Answers);
+        }
+
+        private static IEnumerable<Form> EnumerateForms()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                yield return f;
+            }
+        }
+
+        private static void AnswerOpenDialog()
+        {
+            foreach (Form f in new List<Form>(EnumerateForms()))
+            {
+                if (f.Modal && f.Visible && f.Tag == null)
+                {
+                    f.Tag = "answered";
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Seen.Add(f.Text);
+                    }
+                    if (m_Answers.Count > 0)
+                    {
+                        m_Answers.Dequeue()(f);
+                    }
+                    else
+                    {
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                    return;
+                }
+            }
+        }
+
+        public static T Get<T>(object o, string field)
+        {
+            return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>
+        /// Calls one of the form's own event handlers, as a click on the control would.
+        /// </summary>
+        public static void Click(object o, string handler, object sender = null)
+        {
+            MethodInfo m = o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            try
+            {
+                m.Invoke(o, new object[] { sender, EventArgs.Empty });
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+    }
+}
