@@ -100,11 +100,21 @@ namespace OldBuilder
 
             public PlayerStartingValues(Dictionary<GLBAttributeEnum, GLBAttribute> Attrs)
             {
+                m_StartingAttributes = Copy(Attrs);
             }
 
             public Dictionary<GLBAttributeEnum, GLBAttribute> GetCopyOfStartingAttributes()
             {
+                return Copy(m_StartingAttributes);
+            }
+
+            private static Dictionary<GLBAttributeEnum, GLBAttribute> Copy(Dictionary<GLBAttributeEnum, GLBAttribute> Attrs)
+            {
                 Dictionary<GLBAttributeEnum, GLBAttribute> Ret = new Dictionary<GLBAttributeEnum, GLBAttribute>();
+                foreach (KeyValuePair<GLBAttributeEnum, GLBAttribute> a in Attrs)
+                {
+                    Ret.Add(a.Key, new GLBAttribute(a.Value.AttributeName, a.Value.CurrentAmount, a.Value.TrainingBarPct, a.Value.attributeType));
+                }
                 return Ret;
             }
 
