@@ -133,7 +133,8 @@ namespace Tests
                     }
                     if (m_Answers.Count > 0)
                     {
-                        m_Answers.Dequeue()(f);
+                        Action<Form> answer = m_Answers.Dequeue();
+                        f.BeginInvoke(new Action(() => answer(f)));
                     }
                     else
                     {

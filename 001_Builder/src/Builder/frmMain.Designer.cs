@@ -1045,7 +1045,6 @@ namespace Builder
             // chckbxImportSAs
             // 
             this.chckbxImportSAs.AutoSize = true;
-            this.chckbxImportSAs.Enabled = false;
             this.chckbxImportSAs.Location = new System.Drawing.Point(341, 193);
             this.chckbxImportSAs.Name = "chckbxImportSAs";
             this.chckbxImportSAs.Size = new System.Drawing.Size(77, 17);

@@ -731,6 +731,9 @@ namespace Builder
             {
                 #region Get Players Attributes
 
+                // The position is set first. Its change handler resets attributes that are neither
+                // primary nor secondary for it to 8, which would overwrite values imported before it.
+                SetPlayerPos(playerScreenHTML);
                 SetAttributeValues("strength", playerScreenHTML);
                 SetAttributeValues("blocking", playerScreenHTML);
                 SetAttributeValues("speed", playerScreenHTML);
@@ -752,10 +755,6 @@ namespace Builder
                 
                 SetXPValue(playerScreenHTML);
                 SetPlayerPointsValue(playerScreenHTML);
-                // Setting the position fires cmbxPosition_SelectedIndexChanged. If the position
-                // changes, attributes that are neither primary nor secondary for it are reset to
-                // 8, overwriting values just imported above.
-                SetPlayerPos(playerScreenHTML);
 
                 #endregion
 
@@ -858,7 +857,7 @@ namespace Builder
             {
                 // Substring needs at least 150 characters after the marker. If fewer follow, it
                 // throws outside the local try, and ParsePlayerScreen's handler ends the import
-                // there, before position, SAs, name and vet points.
+                // there, before SAs, name and vet points.
                 string pp = playerScreenHTML.Substring(PlayerPointsStart, 150).Replace("\r", "");
                 pp = pp.Replace("\n", "");
                 string[] separator = new string[] { "<td>", "</td>" };
