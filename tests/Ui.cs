@@ -23,6 +23,7 @@ namespace Tests
         private static Queue<Action<Form>> m_Answers = new Queue<Action<Form>>();
         public static List<string> Seen = new List<string>();
         private static bool m_InChild;
+        private static Exception m_AnswerError;
 
         public static int Main(string[] args)
         {
@@ -58,12 +59,13 @@ namespace Tests
             psi.WorkingDirectory = Path.GetDirectoryName(exe);
             using (Process child = Process.Start(psi))
             {
-                string output = child.StandardOutput.ReadToEndAsync().Result;
-                if (!child.WaitForExit(120000))
+                System.Threading.Tasks.Task<string> output = child.StandardOutput.ReadToEndAsync();
+                if (!child.WaitForExit(60000))
                 {
                     child.Kill();
+                    child.WaitForExit();
                 }
-                Assert.True(child.ExitCode == 0, output);
+                Assert.True(child.ExitCode == 0, output.Result);
             }
         }
 
@@ -91,6 +93,10 @@ namespace Tests
                 try
                 {
                     body();
+                    if (m_AnswerError != null)
+                    {
+                        throw m_AnswerError;
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -127,6 +133,7 @@ namespace Tests
                 if (f.Modal && f.Visible && f.Tag == null)
                 {
                     f.Tag = "answered";
+                    Console.WriteLine("dialog: " + f.GetType().Name + " " + f.Text);
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         Seen.Add(f.Text);
@@ -134,13 +141,51 @@ namespace Tests
                     if (m_Answers.Count > 0)
                     {
                         Action<Form> answer = m_Answers.Dequeue();
-                        f.BeginInvoke(new Action(() => answer(f)));
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                answer(f);
+                            }
+                            catch (Exception ex)
+                            {
+                                m_AnswerError = m_AnswerError ?? ex;
+                                f.DialogResult = DialogResult.Cancel;
+                            }
+                        }));
                     }
                     else
                     {
                         f.DialogResult = DialogResult.Cancel;
                     }
                     return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Answers an open or save file dialog as a user does: picks the file type, types the
+        /// path and presses its accept button.
+        /// </summary>
+        public static void ChooseFile(Form dialog, string path, int filterIndex = 1)
+        {
+            foreach (Control c in dialog.Controls)
+            {
+                if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDownList)
+                {
+                    if (((ComboBox)c).Items.Count > 0)
+                        ((ComboBox)c).SelectedIndex = filterIndex - 1;
+                }
+                else if (c.GetType() == typeof(ComboBox))
+                {
+                    c.Text = path;
+                }
+            }
+            foreach (Control c in dialog.Controls)
+            {
+                if (c is Button && (c.Text == "Save" || c.Text == "Open"))
+                {
+                    ((Button)c).PerformClick();
                 }
             }
         }

@@ -10,7 +10,7 @@ namespace Builder
         public frmAbout()
         {
             InitializeComponent();
-            lblProduct.Text = Application.ProductName + "\r\nVersion " + Application.ProductVersion;
+            lblProduct.Text = this.ProductName + "\r\nVersion " + this.ProductVersion;
         }
 
         private void InitializeComponent()

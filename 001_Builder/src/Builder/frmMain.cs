@@ -193,7 +193,7 @@ namespace Builder
                     }                    
                     else if (!int.TryParse(row.Cells[0].Value.ToString(), out lvl))
                     {
-                        Utility.ShowWarningMessage(string.Format("Level {1} is invalid in xp.xml file.", row.Cells[0].Value.ToString()), "Invalid Data");
+                        Utility.ShowWarningMessage(string.Format("Level {0} is invalid in xp.xml file.", row.Cells[0].Value.ToString()), "Invalid Data");
                     }
                     else
                     {
@@ -237,9 +237,9 @@ namespace Builder
             {
                 try
                 {
-                    // This replaces the loaded document, but FillGrid appends to the rows already
-                    // shown.
+                    // The new file's rows replace those shown, as FillGrid appends.
                     m_XPData.Load(openFileDialog1.FileName);
+                    dtgrdvwXP.Rows.Clear();
                     FillGrid();
                 }
                 catch (Exception err)
