@@ -34,7 +34,7 @@ namespace Tests
             frmMain main = ImportTests.Start();
             SelectPosition(main, "Halfback");
             Set(main, "nmrcudStr", 40);
-            Set(main, "nmrcudSpd", 45);
+            Set(main, "nmrcudSpd", 49);
             Set(main, "spnedtLevel", 5);
             Set(main, "spnedtXP", 900);
             Set(main, "spnedtDay", 1);

@@ -24,6 +24,7 @@ namespace Tests
         public static List<string> Seen = new List<string>();
         private static bool m_InChild;
         private static Exception m_AnswerError;
+        private static List<Form> m_Answered = new List<Form>();
 
         public static int Main(string[] args)
         {
@@ -130,9 +131,10 @@ namespace Tests
         {
             foreach (Form f in new List<Form>(EnumerateForms()))
             {
-                if (f.Modal && f.Visible && f.Tag == null)
+                if (f.Modal && f.Visible && !m_Answered.Contains(f))
                 {
-                    f.Tag = "answered";
+                    m_Answered.Add(f);
+                    f.VisibleChanged += Forget;
                     Console.WriteLine("dialog: " + f.GetType().Name + " " + f.Text);
                     if (f.GetType().Name == "MessageBoxForm")
                     {
@@ -187,6 +189,19 @@ namespace Tests
                 {
                     ((Button)c).PerformClick();
                 }
+            }
+        }
+
+        /// <summary>
+        /// A file dialog's form is hidden, not closed, and shown again the next time.
+        /// </summary>
+        private static void Forget(object sender, EventArgs e)
+        {
+            Form f = (Form)sender;
+            if (!f.Visible)
+            {
+                m_Answered.Remove(f);
+                f.VisibleChanged -= Forget;
             }
         }
 

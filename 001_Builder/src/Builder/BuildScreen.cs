@@ -495,7 +495,7 @@ namespace Builder
         {
             m_PlayerBuildData.ProcessGame();
 
-            (sender as Button).Enabled = false;
+            btnProcessGame.Enabled = false;
             RefreshDailyLookGridRow(dtgrdvwDailyLook.Rows[dtgrdvwDailyLook.Rows.Count - 1]);
             RefreshGoalGrid();
             UpdateLabels();
@@ -581,8 +581,9 @@ namespace Builder
                 {
                     int j = int.Parse(dtrgdvwSPSpent.Rows[i].Cells[1].Value.ToString());
                     SPSpent += j;
-                    AddedSPs += m_PlayerBuildData.AddSkillPoints(SSDay, dtrgdvwSPSpent.Rows[i].Cells[0].Value.ToString(), j);
-                    SPSpent -= AddedSPs;
+                    int LeftOver = m_PlayerBuildData.AddSkillPoints(SSDay, dtrgdvwSPSpent.Rows[i].Cells[0].Value.ToString(), j);
+                    AddedSPs += LeftOver;
+                    SPSpent -= LeftOver;
                 }
 
                 m_PlayerBuildData.SpendSkillPoints(AddedSPs);
