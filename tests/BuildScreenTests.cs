@@ -183,7 +183,7 @@ namespace Tests
                 Ui.Click(build, "btnNightlyProcessing_Click");
                 Ui.Expect(f =>
                 {
-                    MainWindowTests.Set(f, "spnDays", 2);
+                    MainWindowTests.Set(f, "spnNumber", 2);
                     Ui.Click(f, "btnOK_Click");
                 });
                 Ui.Click(build, "backupXDaysToolStripMenuItem_Click");
@@ -192,7 +192,7 @@ namespace Tests
 
                 Ui.Expect(f =>
                 {
-                    MainWindowTests.Set(f, "spnDays", 5);
+                    MainWindowTests.Set(f, "spnNumber", 5);
                     Ui.Click(f, "btnOK_Click");
                 });
                 Ui.Click(build, "backupXDaysToolStripMenuItem_Click");
@@ -221,7 +221,7 @@ namespace Tests
 
                 Ui.Expect(f =>
                 {
-                    MainWindowTests.Set(f, "spnPct", 50);
+                    MainWindowTests.Set(f, "spnNumber", 50);
                     Ui.Click(f, "btnOK_Click");
                 });
                 Ui.Click(build, "toolStripMenuItem9_Click");
