@@ -307,7 +307,7 @@ namespace Tests
                 BuildScreen build = Open();
                 AddTraining(build, "strength");
                 Timer stop = new Timer();
-                stop.Interval = 300;
+                stop.Interval = 50;
                 stop.Tick += (s, e) =>
                 {
                     stop.Stop();
