@@ -201,8 +201,8 @@ namespace Tests
             Ui.Run(() =>
             {
                 frmMain main = Start();
-                Ui.Get<NumericUpDown>(main, "spnedtLevel").Value = 5;
-                Ui.Get<NumericUpDown>(main, "spnedtUnspentSP").Value = 2;
+                MainWindowTests.Set(main, "spnedtLevel", 5);
+                MainWindowTests.Set(main, "spnedtUnspentSP", 2);
 
                 Paste(main, File.ReadAllText("player.pl").Replace("player_points_value", "player_points"));
 

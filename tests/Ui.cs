@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -104,7 +105,7 @@ namespace Tests
                     error = ex;
                 }
                 timer.Dispose();
-                foreach (Form f in new List<Form>(EnumerateForms()))
+                foreach (Form f in Application.OpenForms.OfType<Form>().ToList())
                 {
                     f.Dispose();
                 }
@@ -119,17 +120,9 @@ namespace Tests
             Assert.Empty(m_Answers);
         }
 
-        private static IEnumerable<Form> EnumerateForms()
-        {
-            foreach (Form f in Application.OpenForms)
-            {
-                yield return f;
-            }
-        }
-
         private static void AnswerOpenDialog()
         {
-            foreach (Form f in new List<Form>(EnumerateForms()))
+            foreach (Form f in Application.OpenForms.OfType<Form>().ToList())
             {
                 if (f.Modal && f.Visible && !m_Answered.Contains(f))
                 {

@@ -28,7 +28,6 @@ namespace Builder
         {
             KeepNumber();
             this.DialogResult = DialogResult.OK;
-            this.Close();
         }
 
         private void InitializeComponent()

@@ -24,7 +24,6 @@ namespace Builder
         {
             m_PlayerScreenHtml = textBox1.Text;
             this.DialogResult = DialogResult.OK;
-            this.Close();
         }
 
         private void InitializeComponent()

@@ -43,7 +43,6 @@ namespace Builder
             m_PlayerUrl = txtbxURL.Text;
             m_StorePlayerURL = chckbxStoreURL.Checked;
             this.DialogResult = DialogResult.OK;
-            this.Close();
         }
 
         private void InitializeComponent()
