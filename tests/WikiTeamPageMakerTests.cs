@@ -52,6 +52,19 @@ namespace Tests
             });
         }
 
+        [Fact]
+        public void ScheduleWithOneOrNoSectionGivesWhatIsThere()
+        {
+            Ui.Run(() =>
+            {
+                string wiki = Generate("<div class=\"schedule_content\">Regular Season\n" + Game("8/1", 11, "Lions", "<a href=\"/game/game.pl?game_id=501\">W 21-7</a>") + "</div>", "btnOK_Click");
+                Assert.Contains("/game/team.pl?team_id=11 Lions]", wiki);
+                Assert.DoesNotContain("Preseason", wiki);
+
+                Assert.Equal("== Season  Schedule ==", Generate("no schedule", "btnOK_Click").Trim());
+            });
+        }
+
         private static string Player(string position, int id, string name, int level)
         {
             return "<tr class=\"alternating_color1\"><td class=\"player_position\"><div class=\"position\">" + position + "</div></td>"

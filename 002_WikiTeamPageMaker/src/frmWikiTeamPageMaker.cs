@@ -104,6 +104,10 @@ namespace WikiTeamPageMaker
 
             string strSeason = GetSeason();
             sbRtn.AppendLine(string.Format("== Season {0} Schedule ==", strSeason));
+            if (tagStart < 0)
+            {
+                return sbRtn.ToString();
+            }
 
             // With playoffs there are three sections in page order: regular, playoff, preseason.
             // The variable names preseason and playoff are swapped relative to that content, so
@@ -120,9 +124,10 @@ namespace WikiTeamPageMaker
             }
             else
             {
+                // With a single section, all of it is the regular season.
                 tagStart3 = strSource.IndexOf("schedule_content", tagStart + 20);
-                reg = strSource.Substring(tagStart, tagStart3 - tagStart);
-                playoff = strSource.Substring(tagStart3);
+                reg = tagStart3 > 0 ? strSource.Substring(tagStart, tagStart3 - tagStart) : strSource.Substring(tagStart);
+                playoff = tagStart3 > 0 ? strSource.Substring(tagStart3) : string.Empty;
             }
 
             // The test is > 0, not >= 0, so a marker at index 0 is treated as absent. A pasted
@@ -508,7 +513,7 @@ namespace WikiTeamPageMaker
                     CurrentPlayer.AssPositions = CurrentPlayer.AssPositions.TrimEnd(chars);
                 }
                 
-                sbRtn.Append(string.Format("=HYPERLINK(\"{0}\",\"{1}\")", CurrentPlayer.Link, CurrentPlayer.Name));
+                sbRtn.Append(string.Format("=HYPERLINK(\"{0}\",\"{1}\")", CurrentPlayer.Link, (CurrentPlayer.Name ?? string.Empty).Replace("\"", "\"\"")));
                 sbRtn.Append("\t");
                 sbRtn.Append(CurrentPlayer.Position);
                 sbRtn.Append("/");
