@@ -146,6 +146,8 @@ namespace Tests
 
                 AddTraining(build, "strength");
                 AddSP(build, "strength", 2);
+                Ui.Get<DataGridView>(build, "dtgrdvwTraining").ClearSelection();
+                Ui.Get<DataGridView>(build, "dtrgdvwSPSpent").ClearSelection();
                 Ui.Expect(f => f.DialogResult = DialogResult.No);
                 Ui.Click(build, "btnNightlyProcessing_Click");
                 Assert.Equal("01 - 03", Today(build).Cells[0].Value);
@@ -198,6 +200,18 @@ namespace Tests
                 Ui.Click(build, "backupXDaysToolStripMenuItem_Click");
                 Assert.Equal(1, Days(build).Rows.Count);
                 Assert.Equal(new[] { "Beginning Reached", "Beginning Reached" }, Ui.Seen);
+
+                frmMain main = MainWindowTests.StartWithPlayer();
+                MainWindowTests.Set(main, "spnedtLevel", 30);
+                MainWindowTests.Set(main, "spnVXP", 800);
+                Ui.Click(main, "btnTrain_Click");
+                BuildScreen veteran = Ui.Get<List<BuildScreen>>(main, "m_tsForms")[0];
+                Ui.Click(veteran, "btnNightlyProcessing_Click");
+                Ui.Click(veteran, "btnNightlyProcessing_Click");
+                Ui.Click(veteran, "btnResetCurrent_Click");
+                PlayerBuild data = Ui.Get<PlayerBuild>(veteran, "m_PlayerBuildData");
+                Assert.Equal(100, data.VetXP);
+                Assert.Equal(1, data.UnspentVetSP);
             });
         }
 

@@ -127,6 +127,11 @@ namespace Tests
                 Assert.Equal(4m, Value(main, "spnTree2SA3"));
                 Assert.Equal(2m, Value(main, "spnTree2SA5"));
                 Assert.Empty(Ui.Seen);
+
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                frmMain german = Start();
+                Paste(german, File.ReadAllText("player.pl"));
+                Assert.Equal(45.5m, Value(german, "nmrcudSpd"));
             });
         }
 

@@ -187,6 +187,16 @@ namespace Tests
                 Assert.Equal(new object[] { "strength", 40.0, "45" }, strength);
                 Assert.Equal(new object[] { "jumping", 20.0, "22" }, jumping);
                 Assert.Equal(new object[] { "blocking", 8.0, "8" }, blocking);
+
+                Set(main, "spnedtLevel", 95);
+                decimal end = 0;
+                Ui.Expect(f =>
+                {
+                    end = Ui.Get<NumericUpDown>(f, "nmrcupdwnEnd").Value;
+                    f.Close();
+                });
+                Ui.Click(main, "btnEstimate_Click");
+                Assert.Equal(105m, end);
             });
         }
 

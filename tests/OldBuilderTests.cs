@@ -58,7 +58,7 @@ namespace Tests
 
             player.RunPlayerModel();
 
-            Assert.Empty(attrs);
+            Assert.Single(attrs);
             Assert.Empty(player.m_Player);
             GLBAttribute str = player.m_Attributes[GLBAttributeEnum.Str];
             Assert.Equal(40.5, str.CurrentAmount);

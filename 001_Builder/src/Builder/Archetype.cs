@@ -22,8 +22,8 @@ namespace Builder
         /// Kept when the element has no "name" attribute.
         /// </summary>
         private string m_DisplayName = "Unknown";
-        public int MinHeight = 76;
-        public int MaxHeight = 72;
+        public int MinHeight = 72;
+        public int MaxHeight = 76;
         public int MinWeight = 180;
         public int MaxWeight = 220;
 

@@ -302,7 +302,7 @@ namespace Builder
         {
             while (dtgrdvwTraining.Rows.Count > 0)
             {
-                if (dtgrdvwTraining.SelectedRows.Count == 0) dtgrdvwTraining.ClearSelection();
+                if (dtgrdvwTraining.SelectedRows.Count == 0) dtgrdvwTraining.Rows[0].Selected = true;
                 RemoveSelectedTrainingRow();
             }
         }
@@ -311,7 +311,7 @@ namespace Builder
         {
             while (dtrgdvwSPSpent.Rows.Count > 0)
             {
-                if (dtrgdvwSPSpent.SelectedRows.Count == 0) dtrgdvwSPSpent.ClearSelection();
+                if (dtrgdvwSPSpent.SelectedRows.Count == 0) dtrgdvwSPSpent.Rows[0].Selected = true;
                 RemoveSelectedSPRow();
             }
         }
@@ -1140,7 +1140,10 @@ namespace Builder
                         }
                 }
             }
-            catch { }
+            catch (Exception x)
+            {
+                Utility.ShowErrorMesssage(x, "Autobuilding stopped because of an error.");
+            }
             finally
             {
                 m_Autobuilding = false;
@@ -1303,6 +1306,7 @@ namespace Builder
                 using (System.IO.FileStream fs = new System.IO.FileStream(openFileDialog1.FileName, System.IO.FileMode.Open))
                 {
                     System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                    bf.Binder = new PlayerBuildBinder();
                     m_PlayerBuildData = bf.Deserialize(fs) as PlayerBuild;
                 }
                 cmbxGamesOn.Text = m_PlayerBuildData.GameDays;

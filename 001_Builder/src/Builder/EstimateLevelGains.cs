@@ -367,6 +367,7 @@ namespace Builder
             spnedtLevel.ValueChanged += spnedtLevel_ValueChanged;
 
             nmrcupdwnEnd.Location = new Point(194, 56);
+            nmrcupdwnEnd.Maximum = new decimal(new[] { 110, 0, 0, 0 });
             nmrcupdwnEnd.Minimum = new decimal(new[] { 1, 0, 0, 0 });
             nmrcupdwnEnd.Name = "nmrcupdwnEnd";
             nmrcupdwnEnd.Size = new Size(45, 20);

@@ -1172,9 +1172,10 @@ namespace Builder
                             boostvalue = boostvalue.Replace("+", "");
                             double newvalue = 0;
                             double boostamt = 0;
-                            if (double.TryParse(attrvalue, out newvalue) && double.TryParse(boostvalue, out boostamt))
+                            System.Globalization.CultureInfo pageculture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
+                            if (double.TryParse(attrvalue, System.Globalization.NumberStyles.Number, pageculture, out newvalue) && double.TryParse(boostvalue, System.Globalization.NumberStyles.Number, pageculture, out boostamt))
                             {
-                                strattrValue = Convert.ToString(newvalue - boostamt);
+                                strattrValue = Convert.ToString(newvalue - boostamt, pageculture);
                             }
                             else
                             {
@@ -1206,9 +1207,8 @@ namespace Builder
             }
 
             double dblattrvalue = 0;
-            // The final parse uses en-US so a "." decimal separator on the page reads the same on
-            // any machine culture. The boosted branch above parses and formats with the current
-            // culture instead.
+            // The final parse uses en-US, as the boosted branch above does, so a "." decimal
+            // separator on the page reads the same on any machine culture.
             System.Globalization.CultureInfo provider = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
             System.Globalization.NumberStyles style = System.Globalization.NumberStyles.Number;
             if (!double.TryParse(strattrValue, style, provider, out dblattrvalue))

@@ -578,6 +578,7 @@ namespace Builder
                 {
                     VetXP -= 1000;
                     UnspentVetSP += 1;
+                    pd.VetSPEarned += 1;
                 }
                
             }
@@ -645,6 +646,41 @@ namespace Builder
 
             UnspentSP += 5;
             pd.SPEarned += 5;
+        }
+    }
+
+    /// <summary>
+    /// Lets a build file name only the types a saved PlayerBuild holds: this program's own types,
+    /// primitives, strings and the generic collections around them. Any other type stops the load.
+    /// </summary>
+    public class PlayerBuildBinder : System.Runtime.Serialization.SerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type t = Type.GetType(typeName + ", " + assemblyName);
+            if (t == null || !Allowed(t))
+            {
+                throw new System.Runtime.Serialization.SerializationException(string.Format("A build file can't hold the type {0}.", typeName));
+            }
+            return t;
+        }
+
+        private static bool Allowed(Type t)
+        {
+            if (t.IsArray)
+            {
+                return Allowed(t.GetElementType());
+            }
+            if (t.IsGenericType)
+            {
+                foreach (Type a in t.GetGenericArguments())
+                {
+                    if (!Allowed(a)) return false;
+                }
+                t = t.GetGenericTypeDefinition();
+            }
+            return t.Assembly == typeof(PlayerBuild).Assembly || t.IsPrimitive || t == typeof(string)
+                || (t.Assembly == typeof(string).Assembly && t.Namespace == "System.Collections.Generic");
         }
     }
 

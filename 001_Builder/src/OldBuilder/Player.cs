@@ -145,7 +145,7 @@ namespace OldBuilder
             int StartingTPs, int StartingLevel, int StartingLevelXP, int EndSeason, int EndDay, Dictionary<GLBAttributeEnum, GLBAttribute> StartingAttributes,
             Dictionary<int, XPInfo> XPDataToUse)
         {
-            m_Attributes = StartingAttributes;
+            m_Attributes = new Dictionary<GLBAttributeEnum, GLBAttribute>(StartingAttributes);
             m_XPData = XPDataToUse;
             m_GamesOn = GamesOn;
             m_IncludeTodaysGames = IncludeTodaysGame;
@@ -186,8 +186,7 @@ namespace OldBuilder
         private void ResetToInitial()
         {
             this.m_Player.Clear();
-            // The field holds the same dictionary passed in as StartingAttributes, so a caller
-            // holding that dictionary sees it emptied here.
+            // The field holds its own dictionary, so the caller's StartingAttributes stay filled.
             this.m_Attributes.Clear();
             this.m_Attributes = this.m_psv.GetCopyOfStartingAttributes();
             this.m_TotalSPs = this.m_psv.StartingSPs;
