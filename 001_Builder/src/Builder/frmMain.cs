@@ -1148,6 +1148,10 @@ namespace Builder
         {
             // "8" is used when the attribute marker is missing or reading it fails.
             string strattrValue = "8";
+            // The page's numbers are read in en-US, so a "." decimal separator reads the same on
+            // any machine culture.
+            System.Globalization.CultureInfo provider = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
+            System.Globalization.NumberStyles style = System.Globalization.NumberStyles.Number;
             if (AttrPos >= 0)
             {
                 try
@@ -1172,10 +1176,9 @@ namespace Builder
                             boostvalue = boostvalue.Replace("+", "");
                             double newvalue = 0;
                             double boostamt = 0;
-                            System.Globalization.CultureInfo pageculture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
-                            if (double.TryParse(attrvalue, System.Globalization.NumberStyles.Number, pageculture, out newvalue) && double.TryParse(boostvalue, System.Globalization.NumberStyles.Number, pageculture, out boostamt))
+                            if (double.TryParse(attrvalue, style, provider, out newvalue) && double.TryParse(boostvalue, style, provider, out boostamt))
                             {
-                                strattrValue = Convert.ToString(newvalue - boostamt, pageculture);
+                                strattrValue = Convert.ToString(newvalue - boostamt, provider);
                             }
                             else
                             {
@@ -1207,10 +1210,6 @@ namespace Builder
             }
 
             double dblattrvalue = 0;
-            // The final parse uses en-US, as the boosted branch above does, so a "." decimal
-            // separator on the page reads the same on any machine culture.
-            System.Globalization.CultureInfo provider = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
-            System.Globalization.NumberStyles style = System.Globalization.NumberStyles.Number;
             if (!double.TryParse(strattrValue, style, provider, out dblattrvalue))
             {
                 control.Value = 8;
