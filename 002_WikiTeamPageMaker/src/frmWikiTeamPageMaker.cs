@@ -110,8 +110,6 @@ namespace WikiTeamPageMaker
             }
 
             // With playoffs there are three sections in page order: regular, playoff, preseason.
-            // The variable names preseason and playoff are swapped relative to that content, so
-            // the boxes below use them crosswise.
             if (strSource.IndexOf("Playoff Games") > 0)
             {
                 // The +20 skips past the current marker, which is 16 characters long, so the same
@@ -119,15 +117,15 @@ namespace WikiTeamPageMaker
                 tagStart2 = strSource.IndexOf("schedule_content", tagStart + 20);
                 tagStart3 = strSource.IndexOf("schedule_content", tagStart2 + 20);
                 reg = strSource.Substring(tagStart, tagStart2 - tagStart);
-                playoff = strSource.Substring(tagStart3);
-                preseason = strSource.Substring(tagStart2, tagStart3 - tagStart2);
+                preseason = strSource.Substring(tagStart3);
+                playoff = strSource.Substring(tagStart2, tagStart3 - tagStart2);
             }
             else
             {
                 // With a single section, all of it is the regular season.
                 tagStart3 = strSource.IndexOf("schedule_content", tagStart + 20);
                 reg = tagStart3 > 0 ? strSource.Substring(tagStart, tagStart3 - tagStart) : strSource.Substring(tagStart);
-                playoff = tagStart3 > 0 ? strSource.Substring(tagStart3) : string.Empty;
+                preseason = tagStart3 > 0 ? strSource.Substring(tagStart3) : string.Empty;
             }
 
             // The test is > 0, not >= 0, so a marker at index 0 is treated as absent. A pasted
@@ -137,7 +135,7 @@ namespace WikiTeamPageMaker
                 // The +19 is the length of "schedule_date_value". With no match, -1 + 19 = 18,
                 // which is why every loop runs only while the position is > 18.
                 int tagStartPosition = reg.IndexOf("schedule_date_value") + 19;
-                int tagStartPosition2 = 1;
+                int dateNumber = 1;
                 string strGameInfo;
                 sbRtn.AppendLine("{{Cta_schedule_box");
                 sbRtn.AppendLine(string.Format("|title = Regular Season {0}", strSeason));
@@ -158,16 +156,16 @@ namespace WikiTeamPageMaker
                     {
                         strGameInfo = reg.Substring(tagStartPosition);
                     }
-                    sbRtn.AppendLine(GetGameInfo(strGameInfo, tagStartPosition2));
+                    sbRtn.AppendLine(GetGameInfo(strGameInfo, dateNumber));
                     tagStartPosition = reg.IndexOf("schedule_date_value", tagStartPosition + 19) + 19;
-                    tagStartPosition2++;
+                    dateNumber++;
                 }
                 sbRtn.AppendLine("}}");
                 sbRtn.AppendLine("<br clear=\"left\" />");
             }
 
-            // This box is titled Preseason but reads the text after the last marker, which holds
-            // the preseason games whether or not playoffs exist.
+            // The text after the last marker holds the preseason games whether or not playoffs
+            // exist.
             if (tagStart3 > 0)
             {
                 sbRtn.AppendLine("{{Cta_schedule_box");
@@ -175,23 +173,23 @@ namespace WikiTeamPageMaker
                 sbRtn.AppendLine("|hdrcolor = red");
                 sbRtn.AppendLine("|bgcolor1 = white");
                 sbRtn.AppendLine("|bgcolor2 = lightblue");
-                int tagStartPosition = playoff.IndexOf("schedule_date_value") + 19;
-                int tagStartPosition2 = 1;
+                int tagStartPosition = preseason.IndexOf("schedule_date_value") + 19;
+                int dateNumber = 1;
                 string strGameInfo;
                 while (tagStartPosition > 18)
                 {
-                    int tagEnd = playoff.IndexOf("schedule_date_value", tagStartPosition + 19);
+                    int tagEnd = preseason.IndexOf("schedule_date_value", tagStartPosition + 19);
                     if (tagEnd >= 0)
                     {
-                        strGameInfo = playoff.Substring(tagStartPosition, tagEnd - tagStartPosition);
+                        strGameInfo = preseason.Substring(tagStartPosition, tagEnd - tagStartPosition);
                     }
                     else
                     {
-                        strGameInfo = playoff.Substring(tagStartPosition);
+                        strGameInfo = preseason.Substring(tagStartPosition);
                     }
-                    sbRtn.AppendLine(GetGameInfo(strGameInfo, tagStartPosition2));
-                    tagStartPosition = playoff.IndexOf("schedule_date_value", tagStartPosition + 19) + 19;
-                    tagStartPosition2++;
+                    sbRtn.AppendLine(GetGameInfo(strGameInfo, dateNumber));
+                    tagStartPosition = preseason.IndexOf("schedule_date_value", tagStartPosition + 19) + 19;
+                    dateNumber++;
                 }
                 sbRtn.AppendLine("}}");
                 sbRtn.AppendLine("<br clear=\"left\" />");
@@ -206,23 +204,23 @@ namespace WikiTeamPageMaker
                 sbRtn.AppendLine("|hdrcolor = red");
                 sbRtn.AppendLine("|bgcolor1 = white");
                 sbRtn.AppendLine("|bgcolor2 = lightblue");
-                int tagStartPosition = preseason.IndexOf("schedule_date_value") + 19;
-                int tagStartPosition2 = 1;
+                int tagStartPosition = playoff.IndexOf("schedule_date_value") + 19;
+                int dateNumber = 1;
                 string strGameInfo;
                 while (tagStartPosition > 18)
                 {
-                    int tagEnd = preseason.IndexOf("schedule_date_value", tagStartPosition + 19);
+                    int tagEnd = playoff.IndexOf("schedule_date_value", tagStartPosition + 19);
                     if (tagEnd >= 0)
                     {
-                        strGameInfo = preseason.Substring(tagStartPosition, tagEnd - tagStartPosition);
+                        strGameInfo = playoff.Substring(tagStartPosition, tagEnd - tagStartPosition);
                     }
                     else
                     {
-                        strGameInfo = preseason.Substring(tagStartPosition);
+                        strGameInfo = playoff.Substring(tagStartPosition);
                     }
-                    sbRtn.AppendLine(GetGameInfo(strGameInfo, tagStartPosition2));
-                    tagStartPosition = preseason.IndexOf("schedule_date_value", tagStartPosition + 19) + 19;
-                    tagStartPosition2++;
+                    sbRtn.AppendLine(GetGameInfo(strGameInfo, dateNumber));
+                    tagStartPosition = playoff.IndexOf("schedule_date_value", tagStartPosition + 19) + 19;
+                    dateNumber++;
                 }
                 sbRtn.AppendLine("}}");
                 sbRtn.AppendLine("<br clear=\"left\" />");
@@ -458,8 +456,8 @@ namespace WikiTeamPageMaker
                     foreach (string strData in Data)
                     {
                         string[] dataParts = strData.Split(SeparatorsA, StringSplitOptions.RemoveEmptyEntries);
-                        string strRight = dataParts[0].Trim();
-                        switch (strRight)   //name position level height weight [list]assigned_positions
+                        string strKey = dataParts[0].Trim();
+                        switch (strKey)   //name position level height weight [list]assigned_positions
                         {
                             case "{id":
                                 CurrentPlayer.Link = string.Format("http://goallineblitz.com/game/player.pl?player_id={0}", dataParts[1].Replace("'", string.Empty).Trim());
