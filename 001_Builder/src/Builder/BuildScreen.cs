@@ -1283,7 +1283,7 @@ namespace Builder
                     string sFN = System.IO.Path.ChangeExtension(saveFileDialog1.FileName, ".grd"); /// Gonna switch up the file extension on this one.
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(sFN))
                     {
-                        sw.Write(sGridFileData.ToString());
+                        sw.Write(sGridFileData);
                         sw.Flush();
                         sw.Close();
                     }

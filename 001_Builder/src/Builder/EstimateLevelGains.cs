@@ -133,8 +133,8 @@ namespace Builder
             // One Boost call per level gained. For example, going from level 12 to 22 makes 10
             // calls. If the end level is at or below the start level, no boosts run and End shows
             // the starting values.
-            int days = (int)nmrcupdwnEnd.Value - (int)spnedtLevel.Value;
-            for (int ii = 1; ii <= days; ii++)
+            int levels = (int)nmrcupdwnEnd.Value - (int)spnedtLevel.Value;
+            for (int ii = 1; ii <= levels; ii++)
             {
                 p.Boost();
             }

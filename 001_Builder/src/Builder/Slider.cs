@@ -50,7 +50,7 @@ namespace Builder
         /// </summary>
         private void SetReturnValues()
         {
-            string tfensive = "quarterback,halfback,fullback,widereceiver,tightend,oline,kicker";
+            string offensive = "quarterback,halfback,fullback,widereceiver,tightend,oline,kicker";
 
             Position = cmbxPosition.SelectedItem as Archetype;
             Attrs = new Dictionary<string, decimal>();
@@ -58,7 +58,7 @@ namespace Builder
             Attrs.Add("agi", nmrcudAgi.Value + nmrcudHeightAgi.Value);
             // This is a substring test on the lowercased Position value. Listed positions lose
             // weight points from blocking; every other position loses them from tackling.
-            if (tfensive.Contains(Position.Position.ToLower()))
+            if (offensive.Contains(Position.Position.ToLower()))
             {
                 Attrs.Add("blk", nmrcudBlk.Value - nmrcudWeightSpd.Value);
                 Attrs.Add("tck", nmrcudTck.Value);
@@ -87,7 +87,7 @@ namespace Builder
         /// </summary>
         private void cmbxPosition_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Archetype address = cmbxPosition.SelectedItem as Archetype;
+            Archetype archetype = cmbxPosition.SelectedItem as Archetype;
 
             nmrcudStr.Minimum = 8;
             nmrcudBlk.Minimum = 8;
@@ -121,7 +121,7 @@ namespace Builder
 
             // Majors and minors both get a floor of 10. An attribute listed twice is set twice,
             // with the same result.
-            foreach (string attr in address.Majors)
+            foreach (string attr in archetype.Majors)
             {
                 switch (attr.ToLower())
                 {
@@ -185,7 +185,7 @@ namespace Builder
                         break;
                 }
             }
-            foreach (string attr in address.Minors)
+            foreach (string attr in archetype.Minors)
             {
                 switch (attr.ToLower())
                 {
@@ -296,7 +296,7 @@ namespace Builder
             // zero left.
             if (pointsleft < 0)
             {
-                (sender as NumericUpDown).Value -= -pointsleft;
+                (sender as NumericUpDown).Value += pointsleft;
                 lblPointsLeft.Text = "0";
             }
             else

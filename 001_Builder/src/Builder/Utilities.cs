@@ -51,8 +51,8 @@ namespace Builder
         {
             // Integer division truncates before the value becomes a double. For example, 2500 XP
             // gives 2, so the result is level 3.
-            double ModuloValue = CurrentXP / 1000;
-            return (int)(Math.Truncate(ModuloValue) + 1);
+            double WholeLevels = CurrentXP / 1000;
+            return (int)(Math.Truncate(WholeLevels) + 1);
         }
 
         /// <summary>

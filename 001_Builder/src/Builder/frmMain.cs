@@ -148,17 +148,17 @@ namespace Builder
                             try
                             {
                                 if (xmlNodeXPData.Name == "LVL")
-                                    dtrow.Cells[0].Value = int.Parse(xmlNodeXPData.InnerText.ToString()).ToString();
+                                    dtrow.Cells[0].Value = int.Parse(xmlNodeXPData.InnerText).ToString();
                                 else if (xmlNodeXPData.Name == "GXP")
-                                    dtrow.Cells[1].Value = int.Parse(xmlNodeXPData.InnerText.ToString()).ToString();
+                                    dtrow.Cells[1].Value = int.Parse(xmlNodeXPData.InnerText).ToString();
                                 else
-                                    dtrow.Cells[2].Value = int.Parse(xmlNodeXPData.InnerText.ToString()).ToString();
+                                    dtrow.Cells[2].Value = int.Parse(xmlNodeXPData.InnerText).ToString();
                             }
                             catch (Exception err)
                             {
                                 // A value that fails to parse leaves its cell empty, but the row
                                 // is still added.
-                                System.Windows.Forms.MessageBox.Show(string.Format("Error importing XP information line.  Bad value '{0}'.  Error message {1}", xmlNodeXPData.InnerText.ToString(), err.Message));
+                                System.Windows.Forms.MessageBox.Show(string.Format("Error importing XP information line.  Bad value '{0}'.  Error message {1}", xmlNodeXPData.InnerText, err.Message));
                             }
                         }
                         dtgrdvwXP.Rows.Add(dtrow);

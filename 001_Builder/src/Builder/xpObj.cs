@@ -200,22 +200,22 @@ namespace Builder
                                     {
                                         if (data.Name == "LVL")
                                         {
-                                            LVL = int.Parse(data.InnerText.ToString());
+                                            LVL = int.Parse(data.InnerText);
                                         }
                                         else if (data.Name == "GXP")
                                         {
-                                            GXP = int.Parse(data.InnerText.ToString());
+                                            GXP = int.Parse(data.InnerText);
                                         }
                                         else
                                         {
                                             // Any child other than LVL or GXP is read as the daily
                                             // XP, so an extra element overwrites it.
-                                            DailyXP = int.Parse(data.InnerText.ToString());
+                                            DailyXP = int.Parse(data.InnerText);
                                         }
                                     }
                                     catch (Exception exp)
                                     {
-                                        MessageBox.Show(string.Format("Error importing XP information line.  Bad value '{0}'.  Error message {1}", data.InnerText.ToString(), exp.Message));
+                                        MessageBox.Show(string.Format("Error importing XP information line.  Bad value '{0}'.  Error message {1}", data.InnerText, exp.Message));
                                     }
                                 }
                                 if (LVL > 0 && GXP > 0 && DailyXP > 0)
@@ -841,10 +841,10 @@ namespace Builder
                 switch (a.Value.attributeType)
                 {
                     case (GLBAttribute.AttributeType.atPrimary):
-                        a.Value.CurrentAmount += Math.Round(2 * PercentModifierPerSkill / (double)m_NumPrimaries, 2);
+                        a.Value.CurrentAmount += Math.Round(2 * PercentModifierPerSkill / m_NumPrimaries, 2);
                         break;
                     case (GLBAttribute.AttributeType.atSecondary):
-                        a.Value.CurrentAmount += Math.Round(1 * PercentModifierPerSkill / (double)m_NumSecondaries, 2);
+                        a.Value.CurrentAmount += Math.Round(1 * PercentModifierPerSkill / m_NumSecondaries, 2);
                         break;
                 }
             }
